@@ -36,17 +36,13 @@ namespace WebForm1
 		{
 			int n = 0;
 			// An empty list or no ticked boxes leaves the total at 0.
-			foreach (object tmp in (System.Collections.IEnumerable)(this.CheckBoxList1.Items))
+			foreach (ListItem item in this.CheckBoxList1.Items)
 			{
-				ListItem f;
-				f = tmp as ListItem;
-				// The cast uses as, so an item that is not a ListItem gives null and this line
-				// throws NullReferenceException.
-				if (f.Selected)
+				if (item.Selected)
 				{
 					// StrToInt throws if an item's value is not a valid integer. Example: ticked
 					// values "3" and "5" give 8.
-					n = n + SysUtils.StrToInt(f.Value);
+					n = n + SysUtils.StrToInt(item.Value);
 				}
 			}
 			this.Label1.Text = "Сумма значений установленных флажков: " + n.ToString();
